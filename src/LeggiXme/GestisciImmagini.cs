@@ -59,7 +59,7 @@ namespace LeggiXme {
 			int altezza = latuaimmagine.Height;
 
 			// Caps the size: no shrinking below 10 pixels wide, no growing past 800.
-			if (larghezza < 10 & effetto == -1 | larghezza > 800 & effetto == 1) {
+			if (larghezza - 20 < 10 & effetto == -1 | larghezza > 800 & effetto == 1) {
 				latuaimmagine.Dispose();
 				return;
 			}
