@@ -30,12 +30,11 @@ namespace LeggiXme {
 			// Height follows width over aspect ratio. For example, 1920x1080 at mis 480 gives 480
 			// / 1.777 = 270.
 			h = checked((int)Math.Round(w / ((float)larghezza / (float)altezza)));
-			var modWidth = w;
 
-			resimg = new Bitmap(modWidth, h);
+			resimg = new Bitmap(w, h);
 			Graph = Graphics.FromImage(resimg);
 			Graph.InterpolationMode = InterpolationMode.HighQualityBicubic;
-			Graph.DrawImage(latuaimmagine, new Rectangle(0, 0, modWidth, h), new Rectangle(0, 0, latuaimmagine.Width, latuaimmagine.Height), GraphicsUnit.Pixel);
+			Graph.DrawImage(latuaimmagine, new Rectangle(0, 0, w, h), new Rectangle(0, 0, latuaimmagine.Width, latuaimmagine.Height), GraphicsUnit.Pixel);
 			Graph.Dispose();
 			Clipboard.SetImage(resimg);
 
@@ -64,7 +63,6 @@ namespace LeggiXme {
 				return;
 			}
 
-			w = 0;
 			if (effetto == -1)
 				w = checked(larghezza - 20);
 			else {
@@ -72,12 +70,11 @@ namespace LeggiXme {
 			}
 
 			h = checked((int)Math.Round(w / ((float)larghezza / (float)altezza)));
-			var modWidth = w;
 
-			resimg = new Bitmap(modWidth, h);
+			resimg = new Bitmap(w, h);
 			Graph = Graphics.FromImage(resimg);
 			Graph.InterpolationMode = InterpolationMode.HighQualityBicubic;
-			Graph.DrawImage(latuaimmagine, new Rectangle(0, 0, modWidth, h), new Rectangle(0, 0, latuaimmagine.Width, latuaimmagine.Height), GraphicsUnit.Pixel);
+			Graph.DrawImage(latuaimmagine, new Rectangle(0, 0, w, h), new Rectangle(0, 0, latuaimmagine.Width, latuaimmagine.Height), GraphicsUnit.Pixel);
 			Graph.Dispose();
 			Clipboard.SetImage(resimg);
 
