@@ -29,7 +29,7 @@ namespace LeggiXme {
 
 			// Height follows width over aspect ratio. For example, 1920x1080 at mis 480 gives 480
 			// / 1.777 = 270.
-			h = checked((int)Math.Round(w / ((float)larghezza / (float)altezza)));
+			h = (int)Math.Round(w / ((float)larghezza / altezza));
 
 			resimg = new Bitmap(w, h);
 			Graph = Graphics.FromImage(resimg);
@@ -64,12 +64,12 @@ namespace LeggiXme {
 			}
 
 			if (effetto == -1)
-				w = checked(larghezza - 20);
+				w = larghezza - 20;
 			else {
-				w = checked(larghezza + 20);
+				w = larghezza + 20;
 			}
 
-			h = checked((int)Math.Round(w / ((float)larghezza / (float)altezza)));
+			h = (int)Math.Round(w / ((float)larghezza / altezza));
 
 			resimg = new Bitmap(w, h);
 			Graph = Graphics.FromImage(resimg);
